@@ -11,7 +11,7 @@ namespace SPCAMLQueryHelper.WebServiceWork
 
         public static CookieContainer GetAuthCookies(Uri webUri, string userName, string password)
         {
-            SecureString @securePassWord = new System.Security.SecureString();
+            SecureString @securePassWord = new SecureString();
             // The credentials class accepts only a SecureString; a null password throws here.
             foreach (char c in password) @securePassWord.AppendChar(c);
             SharePointOnlineCredentials credentials = new SharePointOnlineCredentials(userName, @securePassWord);
